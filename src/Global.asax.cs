@@ -15,6 +15,10 @@ namespace QuotingSoftware
             InitializeComponent();
         }
 
+        private void InitializeComponent()
+        {
+        }
+
         public void Application_Start(Object sender, EventArgs e)
         {
         }
